@@ -368,10 +368,9 @@ namespace BBCLIC
                 }
             }
 
-            // Zone code 8 gets v = 4.4 instead of 3. This has to be set before U_e, which runs on
-            // the next line.
+            // Zone code 8 gets v = 4.4 instead of 3. This has to be set before U_e, which runs
+            // once Risolant is set below.
             saisie_projet[itype].PB.v = (saisie_projet[itype].Z_clim == 8) ? 4.4 : 3;
-            saisie_projet[itype].PB.U_e(100, 40.2);
             // Ubat and somme are set back to zero so C_proj starts from empty sums and values from
             // the previous run are not carried over.
             saisie_projet[itype].Ubat = 0;
@@ -384,6 +383,8 @@ namespace BBCLIC
                 saisie_projet[itype].PB.Risolant = Convert.ToDouble(isolant_PB[0, choix]) + saisie_projet[itype].PB.Rchape;
             else
                 saisie_projet[itype].PB.Risolant = Convert.ToDouble(isolant_PB[isolantPB.SelectedIndex, choix]) + saisie_projet[itype].PB.Rchape;
+            // U_e needs Risolant and v to be set first, which is why they are assigned above.
+            saisie_projet[itype].PB.U_e(100, 40.2);
 
             // The +1 turns a 0-based combo index into a code starting at 1, so a zero code never
             // appears in the correlation key.

@@ -23,8 +23,8 @@ namespace BBCLIC
 
 		private void chapePB_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// Changing the screed updates Rchape but not Risolant. The value only takes effect
-			// once the insulant selection is recomputed.
+			// Changing the screed updates Rchape; calcul adds it into Risolant before the floor U is
+			// recomputed.
 			saisie_projet[itype].PB.Rchape = R_chape[chapePB.SelectedIndex];
 			calcul();
 		}

@@ -688,8 +688,6 @@ namespace BBCLIC
 				saisie_projet[itype].PB.v = 4.4;
 			else
 				saisie_projet[itype].PB.v = 3;
-			// The two arguments are fixed building dimensions passed to the floor calculation.
-			saisie_projet[itype].PB.U_e(59.5, 40.2);
 			// Ubat is overwritten here with 29.2 times the intermediate-floor psi alone, and this
 			// figure is what the Ubat label compares against 0.53.
 			saisie_projet[itype].Ubat = 29.2 * saisie_projet[itype].ME.Psi_PI;
@@ -699,6 +697,9 @@ namespace BBCLIC
 				saisie_projet[itype].PB.Risolant = Convert.ToDouble( isolant_PB[isolantPB_2.SelectedIndex, choix_2]) + saisie_projet[itype].PB.Rchape;
 			else
 				saisie_projet[itype].PB.Risolant = Convert.ToDouble( isolant_PB[0, choix_2]) + saisie_projet[itype].PB.Rchape;
+			// The two arguments are fixed building dimensions passed to the floor calculation,
+			// which needs Risolant and v to be set first.
+			saisie_projet[itype].PB.U_e(59.5, 40.2);
 			// The 1-based indexes are packed into one decimal key, one digit each: ventilation 2,
 			// solar 1, heating 3, inertia 1 and zone 4 give 21314. Each value must stay between 0
 			// and 9 or the digits overlap.

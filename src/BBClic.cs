@@ -16,6 +16,49 @@ namespace BBCLIC
 
     public partial class BBClic
     {
+        #region Champs
+
+        private int itype, choix, choix_1, choix_2, zclimBPOS;
+        private double prodPV_Bpos;
+        // init() écrit dans les trois projets et dans BPOS_conso : ils sont créés avant son appel
+        private Maison[] saisie_projet = { new Maison(), new Maison(), new Maison() };
+        private double[,] BPOS_conso = new double[5, 9];
+
+        private object[,] zone_clim;
+        private string[,] isolant_murs, isolant_PB, isolant_PH;
+        private object[] isolant_ME1, isolant_ME2, isolant_ME_sc1, isolant_ME_sc2;
+        private object[] isolant_PB1, isolant_PB2, isolant_PB3, isolant_PB4, isolant_PB5;
+        private object[] isolant_PB_sc1, isolant_PB_sc2, isolant_PB_sc3, isolant_PB_sc4, isolant_PB_sc5;
+        private object[] isolant_PH1, isolant_PH2;
+        private double[] tableau_ME_sc1, tableau_ME_sc2, R_chape, rupteur_PH, rupteur_PB;
+
+        // fenêtres d'aide
+        private Maison_form maisonform = new Maison_form();
+        private Form zone_climatique = new Form { Text = "Zones climatiques" };
+        private Form chauffage_systeme = new Form { Text = "Systèmes de chauffage" };
+        private Form menuiseries = new Form { Text = "Menuiseries" };
+        private Form BPOS_form = new Form { Text = "BPOS" };
+        private Form ventilation_form = new Form { Text = "Ventilation" };
+        private Form solairethermique_form = new Form { Text = "Solaire thermique" };
+        private Form photovoltaique_form = new Form { Text = "Photovoltaïque" };
+        private Form reglementation_form = new Form { Text = "Réglementation" };
+
+        #endregion
+
+        public BBClic()
+        {
+            InitializeComponent();
+            init();
+            // listes des départements, colonne 0 de zone_clim (lignes 1 à 96)
+            for (int i = 1; i < 97; i++)
+            {
+                zoneclimatique.Items.Add(zone_clim[i, 0]);
+                zoneclimatique_1.Items.Add(zone_clim[i, 0]);
+                zoneclimatique_2.Items.Add(zone_clim[i, 0]);
+                comboBox1.Items.Add(zone_clim[i, 0]);
+            }
+        }
+
         public void init()// initialisation des paramettres
         {
             #region Region pertinente
@@ -163,6 +206,19 @@ namespace BBCLIC
                 // fixed while its columns are written.
                 ligne++;
 
+            }
+
+            // Table de corrélation : une ligne par clé (colonne 0) et ses 13 coefficients,
+            // lue pour chacun des trois projets.
+            sr = new StreamReader("data/correlation.bbc");
+            ligne = 0;
+            while ((temp_tableau_dept = sr.ReadLine()) != null)
+            {
+                string[] temp_mot_tableau_correl = temp_tableau_dept.Split('\t');
+                for (count = 0; count < temp_mot_tableau_correl.Length; count++)
+                    for (a = 0; a < 3; a++)
+                        saisie_projet[a].correl_A[ligne, count] = Convert.ToDouble(temp_mot_tableau_correl[count]);
+                ligne++;
             }
 
             // Columns 0 to 2 hold label, R and thickness for glass wool, and columns 3 to 5 hold

@@ -18,6 +18,12 @@ namespace BBCLIC {
 		/// </summary>
 		public void U_t() {Ut = 1/(Risolant+Rparoi+0.2);}
 	}
+	public class Baies {
+		public double Ujn;		// Coef de transmission thermique jour/nuit des menuiseries
+		public double Psi_linteau;	// Coef linéique du pont thermique en linteau des baies
+		public double Psi_tableau;	// Coef linéique du pont thermique en tableau des baies
+		public Baies() {}
+	}
 	public class ENR {
 		public int Solaire;		// Choix de l'utilisation ou non de l'énergie photovoltaïque : 1 is true. 0 is false.
 		public double S_PV;		// Surface de capteurs photovoltaïques
