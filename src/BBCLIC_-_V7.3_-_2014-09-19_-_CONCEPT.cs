@@ -39,8 +39,8 @@ namespace BBCLIC
            caracteristiques = new double[17,9];
         }
         /// <summary>
-        /// Ubat and somme are accumulated, not reset, so a second call adds onto the previous
-        /// totals.
+        /// Ubat and somme are accumulated, not reset: each caller sets their starting values (zero,
+        /// or a term of its own that is not in caracteristiques) before calling C_proj.
         /// </summary>
         public void U_bat()
         {

@@ -404,7 +404,7 @@ namespace BBCLIC
             saisie_projet[itype].C_proj();
 
             // Cref of zero would make this division give infinity or NaN. The gap is an absolute
-            // value, so the label always reads "-x%" even when Cproj is above Cref.
+            // value; the label puts "+" before it when Cproj is above Cref, "-" otherwise.
             double ecart_Cref = Math.Abs(1 - saisie_projet[itype].Cproj / saisie_projet[itype].Cref) * 100;
             // 0.417 is the same Ubatref that label79 displays; a positive percentage means Ubat is
             // under that value.
@@ -435,7 +435,7 @@ namespace BBCLIC
                 label37.ForeColor = Color.Lime;
             }
 
-            label76.Text = "Cref -" + Convert.ToString(Math.Round(ecart_Cref, 1)) + "% " + statut_RT;
+            label76.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + Convert.ToString(Math.Round(ecart_Cref, 1)) + "% " + statut_RT;
             label37.Text = "Cprojet = " + Convert.ToString(Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + statut_BBC;
             label38.Text = "Cref = " + Convert.ToString(Math.Round(saisie_projet[itype].Cref, 1));
             label78.Text = "Valeur pour être BBC : " + Convert.ToString(saisie_projet[itype].BBC) + "kWhep/m².an";
@@ -564,6 +564,7 @@ namespace BBCLIC
                 label35.Visible = true;
                 isolantME.Visible = true;
                 rupteurPH.Visible = false;
+                rupteurPH.SelectedIndex = 0;
 
                 systemeME.Items.Clear();
                 systemeME.Items.AddRange(isolant_ME_sc1);
@@ -598,6 +599,7 @@ namespace BBCLIC
                 label35.Visible = false;
                 isolantME.Visible = false;
                 rupteurPH.Visible = false;
+                rupteurPH.SelectedIndex = 0;
 
                 // With this mode the fixation controls are hidden, so their values are cleared and
                 // do not enter the wall U.
@@ -638,6 +640,18 @@ namespace BBCLIC
 
         private void systemeME_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Adjust the roulant (resistance) min/max based on mode, before Rparoi is read from it
+            if (isolationME.SelectedIndex == 2 || systemeME.SelectedIndex == 0)
+            {
+                resistancederoulant.Minimum = 25;
+                resistancederoulant.Maximum = 60;
+            }
+            else
+            {
+                resistancederoulant.Minimum = 5;
+                resistancederoulant.Maximum = 30;
+            }
+
             // Wall modes 0 and 1 work out Ep_mur from the wall and insulant thicknesses through
             // EPmur; mode 2 reads the thickness straight from tableau_ME_sc2 and sets the insulant
             // resistance to zero.
@@ -668,18 +682,6 @@ namespace BBCLIC
                 label34.Visible = true;
                 saisie_projet[itype].ME.Rparoi = Convert.ToDouble((double)resistancederoulant.Value / 10.0);
                 saisie_projet[itype].ME.Ep_mur = tableau_ME_sc2[systemeME.SelectedIndex];
-            }
-
-            // Adjust the roulant (resistance) min/max based on mode
-            if (isolationME.SelectedIndex == 2 || systemeME.SelectedIndex == 0)
-            {
-                resistancederoulant.Minimum = 25;
-                resistancederoulant.Maximum = 60;
-            }
-            else
-            {
-                resistancederoulant.Minimum = 5;
-                resistancederoulant.Maximum = 30;
             }
 
             // The wall U is recomputed after Rparoi, Risolant and the thickness have all been set.
@@ -897,6 +899,9 @@ namespace BBCLIC
                     isolantPB.Items.AddRange(isolant_PB5);
                     saisie_projet[itype].PB.Rparoi = 0;
                     chapePB.Visible = true;
+                    // choix is set before the screed and insulant selections, whose handlers read
+                    // it (the screed one through calcul).
+                    choix = 13;
                     // The screed is selected before its resistance is read from R_chape, so the
                     // index is never -1. calcul then adds Rchape to the insulant R.
                     chapePB.SelectedIndex = 0;
@@ -904,7 +909,6 @@ namespace BBCLIC
                     saisie_projet[itype].PB.Rchape = R_chape[chapePB.SelectedIndex];
                     rupteurPB.Visible = false;
                     rupteurPB.SelectedIndex = 0;
-                    choix = 13;
                 }
             }
         }

@@ -516,8 +516,8 @@ namespace BBCLIC
 			// U_e needs Risolant and v to be set first, which is why they are assigned above.
 			saisie_projet[itype].PB.U_e(87.0, 48.0);
 
-			// Ubat and somme are fixed here rather than derived from the wall, floor and ceiling
-			// selections. Changing those selections does not move these two values on this tab.
+			// Ubat and somme start from an extra 4.8 m² at U = 1.4 (6.72 = 4.8 × 1.4); U_bat adds the
+			// wall, floor and ceiling terms to both before dividing.
 			saisie_projet[itype].Ubat = 6.72;
 			saisie_projet[itype].somme = 4.8;
 
@@ -535,12 +535,11 @@ namespace BBCLIC
 			saisie_projet[itype].correlation = saisie_projet[itype].T_ventil * 10000 + saisie_projet[itype].Ener_Ren.Solaire * 1000 + saisie_projet[itype].T_chauf * 100 + saisie_projet[itype].Inertie * 10 + saisie_projet[itype].Z_clim;
 
 			saisie_projet[itype].C_proj();
-			// Shows the gap from Cref as an absolute percentage. A project 10% above the reference
-			// shows the same figure as one 10% below. The colour set below is what tells the two
-			// apart. If Cref is zero, the ratio becomes infinite or NaN.
+			// The gap from Cref as an absolute percentage; the label puts "+" before it when the
+			// project is above the reference, "-" otherwise. If Cref is zero, the ratio becomes
+			// infinite or NaN.
 			double a = (global::System.Math.Abs(1 - saisie_projet[itype].Cproj / saisie_projet[itype].Cref) * 100);
-			// Gives the percentage of Ubat below the fixed reference 0.514. With the Ubat of 6.72
-			// set above, this comes out strongly negative, about −1207%.
+			// Gives the percentage of Ubat below the fixed reference 0.514.
 			double b = (1 - saisie_projet[itype].Ubat / 0.514) * 100;
 			string c, d;
 			if (saisie_projet[itype].Cref < saisie_projet[itype].Cproj)
@@ -564,7 +563,7 @@ namespace BBCLIC
 				label50.ForeColor = global::System.Drawing.Color.Lime;
 			}
 
-			label77.Text = "Cref -" + global::System.Convert.ToString(global::System.Math.Round(a, 1)) + "% " + c;
+			label77.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + global::System.Convert.ToString(global::System.Math.Round(a, 1)) + "% " + c;
 			label50.Text = "Cprojet = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + d;
 			label51.Text = "Cref = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cref, 1));
 			label80.Text = "Valeur pour être BBC : " + global::System.Convert.ToString(saisie_projet[itype].BBC) + "kWhep/m².an";
@@ -703,6 +702,19 @@ namespace BBCLIC
 
 		private void systemeME_1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			// The range is 5–30 (R 0.5–3.0) when an insulated wall has a system other than index
+			// 0. Otherwise it is 25–60 (R 2.5–6.0). The bounds are set before Rparoi is read, so a
+			// value clamped into the new range is the one stored.
+			if (isolationME_1.SelectedIndex != 2 && systemeME_1.SelectedIndex != 0)
+			{
+				resistancederoulant_1.Minimum = 5;
+				resistancederoulant_1.Maximum = 30;
+			}
+			else
+			{
+				resistancederoulant_1.Minimum = 25;
+				resistancederoulant_1.Maximum = 60;
+			}
 			if (isolationME_1.SelectedIndex == 0 || isolationME_1.SelectedIndex == 1)
 			{
 				if (systemeME_1.SelectedIndex == 0)
@@ -732,19 +744,6 @@ namespace BBCLIC
 				saisie_projet[itype].ME.Rparoi = global::System.Convert.ToDouble(resistancederoulant_1.Value / 10.0);
 				saisie_projet[itype].ME.Ep_mur = tableau_ME_sc2[systemeME_1.SelectedIndex];
 			}
-			// The range is 5–30 (R 0.5–3.0) when an insulated wall has a system other than index
-			// 0. Otherwise it is 25–60 (R 2.5–6.0). The bounds are set after Rparoi has been read.
-			if (isolationME_1.SelectedIndex != 2 && systemeME_1.SelectedIndex != 0)
-			{
-				resistancederoulant_1.Minimum = 5;
-				resistancederoulant_1.Maximum = 30;
-			}
-			else
-			{
-				resistancederoulant_1.Minimum = 25;
-				resistancederoulant_1.Maximum = 60;
-			}
-
 			saisie_projet[itype].ME.U_ME();
 		}
 

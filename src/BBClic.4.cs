@@ -115,15 +115,14 @@ namespace BBCLIC
 								saisie_projet[itype].PB.Rparoi = 0.0;
 								chapePB_1.Visible = true;
 								chapePB_1.SelectedIndex = 0;
+								// choix_1 is set before the insulant index, whose handler reads it.
+								choix_1 = 13;
 								isolantPB_1.SelectedIndex = 0;
-								// Rchape is read after chapePB_1.SelectedIndex is set to 0, but
-								// isolantPB_1.SelectedIndex was set one line earlier, so the
-								// insulant handler has already run with the Rchape left from
-								// before.
+								// The insulant handler has already read Rchape from the screed shown;
+								// it is assigned again here.
 								saisie_projet[itype].PB.Rchape = R_chape[chapePB_1.SelectedIndex];
 								rupteurPB_1.Visible = false;
 								rupteurPB_1.SelectedIndex = 0;
-								choix_1 = 13;
 							}
 						}
 					}
@@ -688,8 +687,8 @@ namespace BBCLIC
 				saisie_projet[itype].PB.v = 4.4;
 			else
 				saisie_projet[itype].PB.v = 3;
-			// Ubat is overwritten here with 29.2 times the intermediate-floor psi alone, and this
-			// figure is what the Ubat label compares against 0.53.
+			// Ubat starts from the intermediate-floor junction, 29.2 m at Psi_PI, which is not in
+			// caracteristiques; U_bat adds the other terms and divides by the surfaces.
 			saisie_projet[itype].Ubat = 29.2 * saisie_projet[itype].ME.Psi_PI;
 			saisie_projet[itype].somme = 0;
 			// When no insulant is selected (-1), row 0 of the current choix_2 column is used.
@@ -711,8 +710,8 @@ namespace BBCLIC
 			+ (saisie_projet[itype].T_chauf * 100) + (saisie_projet[itype].Inertie * 10) + saisie_projet[itype].Z_clim;
 			saisie_projet[itype].C_proj();
 
-			// The absolute value hides the sign; whether the result is above or below Cref is
-			// shown only by the compliance text and colour.
+			// The gap is an absolute value; the label puts "+" before it when the result is above
+			// Cref, "-" otherwise.
 			a = Math.Abs((1 - (saisie_projet[itype].Cproj / saisie_projet[itype].Cref)) * 100);
 			b = (1 - (saisie_projet[itype].Ubat / 0.53)) * 100;
 			if (saisie_projet[itype].Cref < saisie_projet[itype].Cproj)
@@ -737,7 +736,7 @@ namespace BBCLIC
 			}
 
 
-			label87.Text = "Cref -" + Convert.ToString(Math.Round(a, 1)) + "% " + c;
+			label87.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + Convert.ToString(Math.Round(a, 1)) + "% " + c;
 			label101.Text = "Cprojet = " + Convert.ToString(Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + d;
 			label102.Text = "Cref = " + Convert.ToString(Math.Round(saisie_projet[itype].Cref, 1));
 			label86.Text = "Valeur pour être BBC : " + Convert.ToString( saisie_projet[itype].BBC) + "kWhep/m².an";
@@ -839,6 +838,7 @@ namespace BBCLIC
 					rupteurPI_2.Visible = false;
 					label92.Visible = false;
 					rupteurPH_2.Visible = false;
+					rupteurPH_2.SelectedIndex = 0;
 					systemeME_2.Items.Clear();
 					systemeME_2.Items.AddRange(isolant_ME_sc1);
 					isolantME_2.Items.Clear();
@@ -859,6 +859,7 @@ namespace BBCLIC
 					rupteurPI_2.Visible = false;
 					label92.Visible = false;
 					rupteurPH_2.Visible = false;
+					rupteurPH_2.SelectedIndex = 0;
 					saisie_projet[itype].ME.fixation = 0.0;
 					saisie_projet[itype].ME.fixation_int = 0.0;
 					systemeME_2.Items.Clear();

@@ -6,6 +6,19 @@ namespace BBCLIC
     {
         private void systemeME_2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            // The slider range depends on the wall and insulation choices: 5 to 30 (R 0.5 to 3.0)
+            // in one case, otherwise 25 to 60 (R 2.5 to 6.0). It is set first: a value clamped
+            // into the new range fires no Scroll, so Rparoi is read from the slider afterwards.
+            if (this.isolationME_2.SelectedIndex != 2 && this.systemeME_2.SelectedIndex != 0)
+            {
+                this.resistancederoulant_2.Minimum = 5;
+                this.resistancederoulant_2.Maximum = 30;
+            }
+            else
+            {
+                this.resistancederoulant_2.Minimum = 25;
+                this.resistancederoulant_2.Maximum = 60;
+            }
             // Wall insulation choices 0 and 1 go through EPmur with a thickness from
             // tableau_ME_sc1. Any other choice drops the insulant resistance, uses tableau_ME_sc2
             // and recalculates immediately.
@@ -38,19 +51,6 @@ namespace BBCLIC
                 this.saisie_projet[this.itype].ME.Ep_mur = this.tableau_ME_sc2[this.systemeME_2.SelectedIndex];
                 this.saisie_projet[this.itype].ME.U_ME();
                 this.calcul_2();
-            }
-            // The slider range depends on the wall and insulation choices: 5 to 30 (R 0.5 to 3.0)
-            // in one case, otherwise 25 to 60 (R 2.5 to 6.0). If the range changes, the current
-            // value may be clamped without firing Scroll, so Rparoi can differ from the slider.
-            if (this.isolationME_2.SelectedIndex != 2 && this.systemeME_2.SelectedIndex != 0)
-            {
-                this.resistancederoulant_2.Minimum = 5;
-                this.resistancederoulant_2.Maximum = 30;
-            }
-            else
-            {
-                this.resistancederoulant_2.Minimum = 25;
-                this.resistancederoulant_2.Maximum = 60;
             }
             // U is recomputed after every branch, so the wall U always follows the latest Rparoi
             // and thickness.
@@ -244,13 +244,14 @@ namespace BBCLIC
                     // The screed combo gets an index before isolantPB_2 does, so the insulant
                     // handler finds chapePB_2 visible and picks up a valid R_chape entry.
                     this.chapePB_2.SelectedIndex = 0;
+                    // As above, choix_2 is set before the insulant index, whose handler reads it.
+                    this.choix_2 = 13;
                     this.isolantPB_2.SelectedIndex = 0;
                     // This is assigned again after the insulant index is set, which leaves Rchape
                     // consistent with the screed shown.
                     this.saisie_projet[this.itype].PB.Rchape = this.R_chape[this.chapePB_2.SelectedIndex];
                     this.rupteurPB_2.Visible = false;
                     this.rupteurPB_2.SelectedIndex = 0;
-                    this.choix_2 = 13;
                 }
             }
         }

@@ -207,6 +207,7 @@ namespace BBCLIC
                 ligne++;
 
             }
+            sr.Close();
 
             // Table de corrélation : une ligne par clé (colonne 0) et ses 13 coefficients,
             // lue pour chacun des trois projets.
@@ -220,6 +221,7 @@ namespace BBCLIC
                         saisie_projet[a].correl_A[ligne, count] = Convert.ToDouble(temp_mot_tableau_correl[count]);
                 ligne++;
             }
+            sr.Close();
 
             // Columns 0 to 2 hold label, R and thickness for glass wool, and columns 3 to 5 hold
             // the same for wood wool. Unused rows stay "-".

@@ -149,9 +149,10 @@ namespace BBCLIC {
 				// case.
 				if (dg+0.5*z < B) {Ubf = 2*lambda*Math.Log(1+3.14*B/(dg+0.5*z))/(3.14*B+dg+0.5*z);}
 				else {Ubf = lambda/(0.457*B+dg+0.5*z);}
-				// The smaller of dw and dg sets the wall term.
+				// The smaller of dw and dg sets the first factor; the logarithm always takes the wall
+				// thickness dw.
 				if (dw < dg) {Ubw = 2*lambda/(3.14*z)*(1+0.5*dw/(dw+z))*Math.Log(1+z/dw);}
-				else {Ubw = 2*lambda/(3.14*z)*(1+0.5*dg/(dg+z))*Math.Log(1+z/dg);}
+				else {Ubw = 2*lambda/(3.14*z)*(1+0.5*dg/(dg+z))*Math.Log(1+z/dw);}
 
 				// Below z = 0.5 the wall term is dropped and Ug is recomputed from dg alone, so
 				// Ubf and Ubw are then unused.

@@ -53,7 +53,7 @@ namespace BBCLIC.Tests
         [InlineData(1, 3.0, 0, 0.22210)]    // terre-plein, dt >= B
         [InlineData(1, 0.5, 0, 0.53164)]    // terre-plein, dt < B
         [InlineData(2, 3.0, 0, 0.22133)]    // vide sanitaire
-        [InlineData(3, 3.0, 2, 0.27154)]    // sous-sol non chauffé, h = 2
+        [InlineData(3, 3.0, 2, 0.26537)]    // sous-sol non chauffé, h = 2 : mur dw > dg, log en z/dw
         public void U_e_suit_le_type_de_plancher_bas(int type_PB, double Risolant, double h, double attendu)
         {
             var pb = new Plancher_bas { type_PB = type_PB, Risolant = Risolant, Rw = 2.5, h = h, v = 3 };

@@ -59,21 +59,62 @@ namespace BBCLIC.Tests
         {
             using (var f = new Fenetre())
             {
-                foreach (var cas in new[] { Tuple.Create("tabPage1", "", 0), Tuple.Create("tabPage3", "_2", 2) })
+                foreach (var cas in new[] { Tuple.Create("tabPage1", "", 0), Tuple.Create("tabPage2", "_1", 1), Tuple.Create("tabPage3", "_2", 2) })
                 {
                     f.Survoler(cas.Item1);
                     f.Liste("typecontactPB" + cas.Item2).SelectedIndex = 1;
                     f.Liste("typePB" + cas.Item2).SelectedIndex = 1;        // entrevous
                     f.Liste("isolationPB" + cas.Item2).SelectedIndex = 2;   // entrevous isolant + sous chape
-                    f.Liste("chapePB" + cas.Item2).SelectedIndex = 6;       // R = 4,65 (le projet 1 recalcule)
-                    if (cas.Item3 == 2)
-                        f.Survoler(cas.Item1);
                     Plancher_bas pb = f.Projet(cas.Item3).PB;
+                    Assert.Equal(2.22 + 1, pb.Risolant, 9);                 // colonne 13 dès ce choix, chape R = 1
+                    f.Liste("chapePB" + cas.Item2).SelectedIndex = 6;       // R = 4,65 (le projet 1 recalcule)
+                    if (cas.Item3 != 0)
+                        f.Survoler(cas.Item1);
                     Assert.Equal(2.22 + 4.65, pb.Risolant, 9);
                     double ue = pb.Ue;
                     f.Survoler(cas.Item1);
                     Assert.Equal(ue, pb.Ue);
                 }
+            }
+        }
+
+        [Theory]
+        [InlineData("tabPage1", "", 0)]
+        [InlineData("tabPage2", "_1", 1)]
+        [InlineData("tabPage3", "_2", 2)]
+        public void La_resistance_du_mur_suit_le_curseur_remis_dans_ses_bornes(string onglet, string s, int projet)
+        {
+            using (var f = new Fenetre())
+            {
+                f.Survoler(onglet);
+                Murs_exterieurs me = f.Projet(projet).ME;
+                f.Liste("isolationME" + s).SelectedIndex = 2;       // bornes 25 à 60
+                f.Defiler("resistancederoulant" + s, 50);
+                f.Liste("isolationME" + s).SelectedIndex = 0;
+                f.Liste("systemeME" + s).SelectedIndex = 1;         // bornes 5 à 30 : le curseur revient à 30
+                Assert.Equal(3.0, me.Rparoi);
+                f.Defiler("resistancederoulant" + s, 10);
+                f.Liste("isolationME" + s).SelectedIndex = 2;       // le curseur remonte à 25
+                Assert.Equal(2.5, me.Rparoi);
+                Assert.Equal(1 / (2.5 + 0.17), me.Ume, 9);
+            }
+        }
+
+        [Theory]
+        [InlineData("tabPage1", "", 0)]
+        [InlineData("tabPage3", "_2", 2)]
+        public void Un_rupteur_de_plancher_haut_cache_ne_compte_plus(string onglet, string s, int projet)
+        {
+            using (var f = new Fenetre())
+            {
+                f.Survoler(onglet);
+                f.Liste("typePH" + s).SelectedIndex = 1;            // dalle béton
+                f.Liste("rupteurPH" + s).SelectedIndex = 2;         // Psi = 0,3
+                f.Liste("isolationME" + s).SelectedIndex = 1;       // isolation extérieure : rupteur caché
+                f.Survoler(onglet);
+                Toiture ph = f.Projet(projet).PH;
+                Assert.Equal(0.31, ph.Psi_PH1);
+                Assert.Equal(0.47, ph.Psi_PH2);
             }
         }
     }
