@@ -538,36 +538,36 @@ namespace BBCLIC
 			// The gap from Cref as an absolute percentage; the label puts "+" before it when the
 			// project is above the reference, "-" otherwise. If Cref is zero, the ratio becomes
 			// infinite or NaN.
-			double a = (global::System.Math.Abs(1 - saisie_projet[itype].Cproj / saisie_projet[itype].Cref) * 100);
+			double ecart_Cref = (global::System.Math.Abs(1 - saisie_projet[itype].Cproj / saisie_projet[itype].Cref) * 100);
 			// Gives the percentage of Ubat below the fixed reference 0.514.
-			double b = (1 - saisie_projet[itype].Ubat / 0.514) * 100;
-			string c, d;
+			double ecart_Ubat = (1 - saisie_projet[itype].Ubat / 0.514) * 100;
+			string statut_RT, statut_BBC;
 			if (saisie_projet[itype].Cref < saisie_projet[itype].Cproj)
 			{
-				c = "Non réglementaire RT2005";
+				statut_RT = "Non réglementaire RT2005";
 				label77.ForeColor = global::System.Drawing.Color.Red;
 			}
 			else
 			{
-				c = "Réglementaire RT2005";
+				statut_RT = "Réglementaire RT2005";
 				label77.ForeColor = global::System.Drawing.Color.Lime;
 			}
 			if (saisie_projet[itype].BBC < saisie_projet[itype].Cproj)
 			{
-				d = "Non label BBC2005";
+				statut_BBC = "Non label BBC2005";
 				label50.ForeColor = global::System.Drawing.Color.Red;
 			}
 			else
 			{
-				d = "Label BBC RT2005";
+				statut_BBC = "Label BBC RT2005";
 				label50.ForeColor = global::System.Drawing.Color.Lime;
 			}
 
-			label77.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + global::System.Convert.ToString(global::System.Math.Round(a, 1)) + "% " + c;
-			label50.Text = "Cprojet = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + d;
+			label77.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + global::System.Convert.ToString(global::System.Math.Round(ecart_Cref, 1)) + "% " + statut_RT;
+			label50.Text = "Cprojet = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + statut_BBC;
 			label51.Text = "Cref = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cref, 1));
 			label80.Text = "Valeur pour être BBC : " + global::System.Convert.ToString(saisie_projet[itype].BBC) + "kWhep/m².an";
-			label81.Text = "Ubatref = 0.514    Ubat=" + global::System.Math.Round(saisie_projet[itype].Ubat, 3) + "   Ubat-x% = " + global::System.Convert.ToString(global::System.Math.Round(b));
+			label81.Text = "Ubatref = 0.514    Ubat=" + global::System.Math.Round(saisie_projet[itype].Ubat, 3) + "   Ubat-x% = " + global::System.Convert.ToString(global::System.Math.Round(ecart_Ubat));
 			// The notice label is shown only when the photovoltaic contribution reaches 12 for
 			// heating codes 2 and 4, or 35 for codes 1 and 3. Any other heating code hides it.
 			if ((saisie_projet[itype].T_chauf == 2 || saisie_projet[itype].T_chauf == 4) && (saisie_projet[itype].photovolt >= 12))
@@ -581,13 +581,13 @@ namespace BBCLIC
 			// Each share divides by Cproj + photovolt, meaning consumption before the photovoltaic
 			// credit, so the five chart points are fractions of gross use. If that sum is zero,
 			// every point is NaN or infinite.
-			var Cyrpres = new[] { global::System.Math.Round(saisie_projet[itype].Cchaud / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
+			var parts = new[] { global::System.Math.Round(saisie_projet[itype].Cchaud / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
 				global::System.Math.Round(saisie_projet[itype].Cecs / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
 				global::System.Math.Round(saisie_projet[itype].Cecl / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
 				global::System.Math.Round(saisie_projet[itype].Cvent / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
 				global::System.Math.Round(saisie_projet[itype].Caux / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2) };
-			var etiquette = new[] { "Cch", "Cecs", "Cecl", "Cvent", "Caux" };
-			chart2.Series[0].Points.DataBindXY(etiquette, Cyrpres);
+			var postes = new[] { "Cch", "Cecs", "Cecl", "Cvent", "Caux" };
+			chart2.Series[0].Points.DataBindXY(postes, parts);
 		}
 
 		private void zoneclimatique_1_SelectedIndexChanged(object sender, System.EventArgs e)

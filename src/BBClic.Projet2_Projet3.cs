@@ -402,10 +402,10 @@ namespace BBCLIC
 		void calcul_2()
 		{
 			itype = 2;
-			double a, b;
-			string c, d;
-			double[] e;
-			string[] f;
+			double ecart_Cref, ecart_Ubat;
+			string statut_RT, statut_BBC;
+			double[] parts;
+			string[] postes;
 
 			if (typePH_2.SelectedIndex == 0)
 			{
@@ -712,35 +712,35 @@ namespace BBCLIC
 
 			// The gap is an absolute value; the label puts "+" before it when the result is above
 			// Cref, "-" otherwise.
-			a = Math.Abs((1 - (saisie_projet[itype].Cproj / saisie_projet[itype].Cref)) * 100);
-			b = (1 - (saisie_projet[itype].Ubat / 0.53)) * 100;
+			ecart_Cref = Math.Abs((1 - (saisie_projet[itype].Cproj / saisie_projet[itype].Cref)) * 100);
+			ecart_Ubat = (1 - (saisie_projet[itype].Ubat / 0.53)) * 100;
 			if (saisie_projet[itype].Cref < saisie_projet[itype].Cproj)
 			{
-				c = "Non réglementaire RT2005";
+				statut_RT = "Non réglementaire RT2005";
 				label87.ForeColor = System.Drawing.Color.Red;
 			}
 			else
 			{
-				c = "Réglementaire RT2005";
+				statut_RT = "Réglementaire RT2005";
 				label87.ForeColor = System.Drawing.Color.Lime;
 			}
 			if (saisie_projet[itype].BBC < saisie_projet[itype].Cproj)
 			{
-				d = "Non label BBC2005";
+				statut_BBC = "Non label BBC2005";
 				label101.ForeColor = System.Drawing.Color.Red;
 			}
 			else
 			{
-				d = "Label BBC RT2005";
+				statut_BBC = "Label BBC RT2005";
 				label101.ForeColor = System.Drawing.Color.Lime;
 			}
 
 
-			label87.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + Convert.ToString(Math.Round(a, 1)) + "% " + c;
-			label101.Text = "Cprojet = " + Convert.ToString(Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + d;
+			label87.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + Convert.ToString(Math.Round(ecart_Cref, 1)) + "% " + statut_RT;
+			label101.Text = "Cprojet = " + Convert.ToString(Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + statut_BBC;
 			label102.Text = "Cref = " + Convert.ToString(Math.Round(saisie_projet[itype].Cref, 1));
 			label86.Text = "Valeur pour être BBC : " + Convert.ToString( saisie_projet[itype].BBC) + "kWhep/m².an";
-			label85.Text = "Ubatref = 0.530    Ubat=" + Math.Round(saisie_projet[itype].Ubat, 3) + "   Ubat-x% = " + Convert.ToString( Math.Round(b));
+			label85.Text = "Ubatref = 0.530    Ubat=" + Math.Round(saisie_projet[itype].Ubat, 3) + "   Ubat-x% = " + Convert.ToString( Math.Round(ecart_Ubat));
 			// The photovoltaic notice shows at 12 or more for heating types 2 and 4, and at 35 or
 			// more for types 1 and 3.
 			if ((saisie_projet[itype].T_chauf == 2 || saisie_projet[itype].T_chauf == 4) && saisie_projet[itype].photovolt >= 12)
@@ -751,17 +751,17 @@ namespace BBCLIC
 				else
 					label84.Visible = false;
 
-			e = new double[5];
-			f = new string[5] { "Cch", "Cecs", "Cecl", "Cvent", "Caux" };
+			parts = new double[5];
+			postes = new string[5] { "Cch", "Cecs", "Cecl", "Cvent", "Caux" };
 			// Each share is divided by Cproj plus the photovoltaic term, so the five parts add up
 			// to about 1. A sum of zero would give NaN or infinity.
-			e[0] = Math.Round(saisie_projet[itype].Cchaud / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
-			e[1] = Math.Round(saisie_projet[itype].Cecs / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
-			e[2] = Math.Round(saisie_projet[itype].Cecl / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
-			e[3] = Math.Round(saisie_projet[itype].Cvent / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
-			e[4] = Math.Round(saisie_projet[itype].Caux / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
+			parts[0] = Math.Round(saisie_projet[itype].Cchaud / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
+			parts[1] = Math.Round(saisie_projet[itype].Cecs / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
+			parts[2] = Math.Round(saisie_projet[itype].Cecl / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
+			parts[3] = Math.Round(saisie_projet[itype].Cvent / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
+			parts[4] = Math.Round(saisie_projet[itype].Caux / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2);
 
-			chart3.Series[0].Points.DataBindXY(f, new[] { e });
+			chart3.Series[0].Points.DataBindXY(postes, parts);
 
 		}
 
