@@ -1,8 +1,10 @@
-#pragma warning disable 1591
+using System;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace BBCLIC
 {
-	public partial class BBClic : global::System.Windows.Forms.Form
+	public partial class BBClic : Form
 	{
 		private void isolantPB_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
@@ -15,7 +17,7 @@ namespace BBCLIC
 
 			// Risolant is stored with the screed resistance already included. Later code must not
 			// add Rchape a second time.
-			saisie_projet[itype].PB.Risolant = global::System.Convert.ToDouble(isolant_PB[isolantPB.SelectedIndex, choix]) + saisie_projet[itype].PB.Rchape;
+			saisie_projet[itype].PB.Risolant = Convert.ToDouble(isolant_PB[isolantPB.SelectedIndex, choix]) + saisie_projet[itype].PB.Rchape;
 			// Rw is built from the wall (ME) resistances, not from the floor values assigned just
 			// above.
 			saisie_projet[itype].PB.Rw = saisie_projet[itype].ME.Rparoi + saisie_projet[itype].ME.Risolant;
@@ -175,12 +177,12 @@ namespace BBCLIC
 			// the others. The row index follows the list currently loaded.
 			if (isolationPH.SelectedIndex == 0)
 			{
-				saisie_projet[itype].PH.Risolant = global::System.Convert.ToDouble(isolant_PH[isolantPH.SelectedIndex, 1]);
+				saisie_projet[itype].PH.Risolant = Convert.ToDouble(isolant_PH[isolantPH.SelectedIndex, 1]);
 				saisie_projet[itype].PH.U_t();
 			}
 			else
 			{
-				saisie_projet[itype].PH.Risolant = global::System.Convert.ToDouble(isolant_PH[isolantPH.SelectedIndex, 4]);
+				saisie_projet[itype].PH.Risolant = Convert.ToDouble(isolant_PH[isolantPH.SelectedIndex, 4]);
 				saisie_projet[itype].PH.U_t();
 			}
 		}
@@ -211,8 +213,8 @@ namespace BBCLIC
 		private void ujn_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
 		{
 			// Divides by 10 to undo the scrollbar scaling, so a value of 18 gives Ujn = 1.8.
-			saisie_projet[itype].baie.Ujn = global::System.Convert.ToDouble(ujn.Value) / 10;
-			label39.Text = "Ujn = " + global::System.Convert.ToString(saisie_projet[itype].baie.Ujn);
+			saisie_projet[itype].baie.Ujn = Convert.ToDouble(ujn.Value) / 10;
+			label39.Text = "Ujn = " + Convert.ToString(saisie_projet[itype].baie.Ujn);
 			saisie_projet[itype].ME.U_ME();
 			calcul();
 		}
@@ -221,7 +223,7 @@ namespace BBCLIC
 		{
 			// The scrollbar value is used directly as the panel area in m².
 			saisie_projet[itype].Ener_Ren.S_PV = this.photovoltaique.Value;
-			label40.Text = global::System.Convert.ToString(this.photovoltaique.Value) + " m²";
+			label40.Text = Convert.ToString(this.photovoltaique.Value) + " m²";
 			calcul();
 		}
 
@@ -510,9 +512,9 @@ namespace BBCLIC
 			// An index of −1 means no material is selected, so row 0 of the table is used. Rchape
 			// is added in both branches, so the screed must already be set before this step.
 			if (isolantPB_1.SelectedIndex == -1)//cas défaut pas de matériau indiqué
-				saisie_projet[itype].PB.Risolant = global::System.Convert.ToDouble(isolant_PB[0, choix_1]) + saisie_projet[itype].PB.Rchape;
+				saisie_projet[itype].PB.Risolant = Convert.ToDouble(isolant_PB[0, choix_1]) + saisie_projet[itype].PB.Rchape;
 			else
-				saisie_projet[itype].PB.Risolant = global::System.Convert.ToDouble(isolant_PB[isolantPB_1.SelectedIndex, choix_1]) + saisie_projet[itype].PB.Rchape;
+				saisie_projet[itype].PB.Risolant = Convert.ToDouble(isolant_PB[isolantPB_1.SelectedIndex, choix_1]) + saisie_projet[itype].PB.Rchape;
 			// U_e needs Risolant and v to be set first, which is why they are assigned above.
 			saisie_projet[itype].PB.U_e(87.0, 48.0);
 
@@ -538,36 +540,36 @@ namespace BBCLIC
 			// The gap from Cref as an absolute percentage; the label puts "+" before it when the
 			// project is above the reference, "-" otherwise. If Cref is zero, the ratio becomes
 			// infinite or NaN.
-			double ecart_Cref = (global::System.Math.Abs(1 - saisie_projet[itype].Cproj / saisie_projet[itype].Cref) * 100);
+			double ecart_Cref = (Math.Abs(1 - saisie_projet[itype].Cproj / saisie_projet[itype].Cref) * 100);
 			// Gives the percentage of Ubat below the fixed reference 0.514.
 			double ecart_Ubat = (1 - saisie_projet[itype].Ubat / 0.514) * 100;
 			string statut_RT, statut_BBC;
 			if (saisie_projet[itype].Cref < saisie_projet[itype].Cproj)
 			{
 				statut_RT = "Non réglementaire RT2005";
-				label77.ForeColor = global::System.Drawing.Color.Red;
+				label77.ForeColor = Color.Red;
 			}
 			else
 			{
 				statut_RT = "Réglementaire RT2005";
-				label77.ForeColor = global::System.Drawing.Color.Lime;
+				label77.ForeColor = Color.Lime;
 			}
 			if (saisie_projet[itype].BBC < saisie_projet[itype].Cproj)
 			{
 				statut_BBC = "Non label BBC2005";
-				label50.ForeColor = global::System.Drawing.Color.Red;
+				label50.ForeColor = Color.Red;
 			}
 			else
 			{
 				statut_BBC = "Label BBC RT2005";
-				label50.ForeColor = global::System.Drawing.Color.Lime;
+				label50.ForeColor = Color.Lime;
 			}
 
-			label77.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + global::System.Convert.ToString(global::System.Math.Round(ecart_Cref, 1)) + "% " + statut_RT;
-			label50.Text = "Cprojet = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + statut_BBC;
-			label51.Text = "Cref = " + global::System.Convert.ToString(global::System.Math.Round(saisie_projet[itype].Cref, 1));
-			label80.Text = "Valeur pour être BBC : " + global::System.Convert.ToString(saisie_projet[itype].BBC) + "kWhep/m².an";
-			label81.Text = "Ubatref = 0.514    Ubat=" + global::System.Math.Round(saisie_projet[itype].Ubat, 3) + "   Ubat-x% = " + global::System.Convert.ToString(global::System.Math.Round(ecart_Ubat));
+			label77.Text = "Cref " + (saisie_projet[itype].Cproj > saisie_projet[itype].Cref ? "+" : "-") + Convert.ToString(Math.Round(ecart_Cref, 1)) + "% " + statut_RT;
+			label50.Text = "Cprojet = " + Convert.ToString(Math.Round(saisie_projet[itype].Cproj, 1)) + "kWhep/m².an " + statut_BBC;
+			label51.Text = "Cref = " + Convert.ToString(Math.Round(saisie_projet[itype].Cref, 1));
+			label80.Text = "Valeur pour être BBC : " + Convert.ToString(saisie_projet[itype].BBC) + "kWhep/m².an";
+			label81.Text = "Ubatref = 0.514    Ubat=" + Math.Round(saisie_projet[itype].Ubat, 3) + "   Ubat-x% = " + Convert.ToString(Math.Round(ecart_Ubat));
 			// The notice label is shown only when the photovoltaic contribution reaches 12 for
 			// heating codes 2 and 4, or 35 for codes 1 and 3. Any other heating code hides it.
 			if ((saisie_projet[itype].T_chauf == 2 || saisie_projet[itype].T_chauf == 4) && (saisie_projet[itype].photovolt >= 12))
@@ -581,11 +583,11 @@ namespace BBCLIC
 			// Each share divides by Cproj + photovolt, meaning consumption before the photovoltaic
 			// credit, so the five chart points are fractions of gross use. If that sum is zero,
 			// every point is NaN or infinite.
-			var parts = new[] { global::System.Math.Round(saisie_projet[itype].Cchaud / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
-				global::System.Math.Round(saisie_projet[itype].Cecs / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
-				global::System.Math.Round(saisie_projet[itype].Cecl / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
-				global::System.Math.Round(saisie_projet[itype].Cvent / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
-				global::System.Math.Round(saisie_projet[itype].Caux / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2) };
+			var parts = new[] { Math.Round(saisie_projet[itype].Cchaud / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
+				Math.Round(saisie_projet[itype].Cecs / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
+				Math.Round(saisie_projet[itype].Cecl / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
+				Math.Round(saisie_projet[itype].Cvent / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2),
+				Math.Round(saisie_projet[itype].Caux / (saisie_projet[itype].Cproj + saisie_projet[itype].photovolt), 2) };
 			var postes = new[] { "Cch", "Cecs", "Cecl", "Cvent", "Caux" };
 			chart2.Series[0].Points.DataBindXY(postes, parts);
 		}
@@ -594,10 +596,10 @@ namespace BBCLIC
 		{
 			// Row 0 of zone_clim is skipped, so combo index i reads row i+1. Column 1 holds the
 			// zone code and column 2 the production base.
-			saisie_projet[itype].Z_clim = global::System.Convert.ToInt32(zone_clim[zoneclimatique_1.SelectedIndex + 1, 1]);
+			saisie_projet[itype].Z_clim = Convert.ToInt32(zone_clim[zoneclimatique_1.SelectedIndex + 1, 1]);
 			// The per-unit PV production is scaled by 2.58 and divided by SHON. A zero SHON makes
 			// it infinite.
-			saisie_projet[itype].Ener_Ren.Prod_PV_unit = global::System.Convert.ToDouble(zone_clim[zoneclimatique_1.SelectedIndex + 1, 2]) * 2.58 / saisie_projet[itype].SHON;
+			saisie_projet[itype].Ener_Ren.Prod_PV_unit = Convert.ToDouble(zone_clim[zoneclimatique_1.SelectedIndex + 1, 2]) * 2.58 / saisie_projet[itype].SHON;
 		}
 
 		private void chauffage_1_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -731,7 +733,7 @@ namespace BBCLIC
 					label45.Visible = true;
 					// The scrollbar holds R × 10, so 25 gives 2.5. The division here is decimal,
 					// because resistancederoulant_1.Value is divided by 10.0.
-					saisie_projet[itype].ME.Rparoi = global::System.Convert.ToDouble(resistancederoulant_1.Value / 10.0);
+					saisie_projet[itype].ME.Rparoi = resistancederoulant_1.Value / 10.0;
 					saisie_projet[itype].ME.Ep_paroi = tableau_ME_sc1[systemeME_1.SelectedIndex];
 					saisie_projet[itype].ME.EPmur();
 				}
@@ -741,7 +743,7 @@ namespace BBCLIC
 				resistancederoulant_1.Visible = true;
 				label45.Visible = true;
 				saisie_projet[itype].ME.Risolant = 0.0;
-				saisie_projet[itype].ME.Rparoi = global::System.Convert.ToDouble(resistancederoulant_1.Value / 10.0);
+				saisie_projet[itype].ME.Rparoi = resistancederoulant_1.Value / 10.0;
 				saisie_projet[itype].ME.Ep_mur = tableau_ME_sc2[systemeME_1.SelectedIndex];
 			}
 			saisie_projet[itype].ME.U_ME();
@@ -749,8 +751,8 @@ namespace BBCLIC
 
 		private void resistancederoulant_1_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
 		{
-			saisie_projet[itype].ME.Rparoi = global::System.Convert.ToDouble(resistancederoulant_1.Value) / 10;
-			label45.Text = "R =" + global::System.Convert.ToString(saisie_projet[itype].ME.Rparoi);
+			saisie_projet[itype].ME.Rparoi = Convert.ToDouble(resistancederoulant_1.Value) / 10;
+			label45.Text = "R =" + Convert.ToString(saisie_projet[itype].ME.Rparoi);
 			saisie_projet[itype].ME.U_ME();
 			calcul_1();
 		}
@@ -761,16 +763,16 @@ namespace BBCLIC
 			// exterior ones. For the third position, Risolant stays 0 as set elsewhere.
 			if (isolationME_1.SelectedIndex == 0)
 			{
-				saisie_projet[itype].ME.Risolant = global::System.Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 1]);
-				saisie_projet[itype].ME.Ep_isolant = global::System.Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 2]);
+				saisie_projet[itype].ME.Risolant = Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 1]);
+				saisie_projet[itype].ME.Ep_isolant = Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 2]);
 				saisie_projet[itype].ME.EPmur();
 				saisie_projet[itype].ME.U_ME();
 			}
 			else
 				if (isolationME_1.SelectedIndex == 1)
 			{
-				saisie_projet[itype].ME.Risolant = global::System.Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 4]);
-				saisie_projet[itype].ME.Ep_isolant = global::System.Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 5]);
+				saisie_projet[itype].ME.Risolant = Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 4]);
+				saisie_projet[itype].ME.Ep_isolant = Convert.ToDouble(isolant_murs[isolantME_1.SelectedIndex, 5]);
 				saisie_projet[itype].ME.EPmur();
 				saisie_projet[itype].ME.U_ME();
 			}
@@ -846,5 +848,3 @@ namespace BBCLIC
 		}
 	}
 }
-
-#pragma warning restore 1591

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 
 namespace BBCLIC
 {
@@ -395,9 +391,9 @@ namespace BBCLIC
 		#endregion
 
 		/// <summary>
-		/// Recomputes scenario 2: psi values for the high floor, intermediate floor and low floor,
+		/// Recomputes project 3: psi values for the high floor, intermediate floor and low floor,
 		/// then the coefficients, the projected consumption and the compliance labels. itype is set
-		/// to 2 here, so every handler that runs afterwards writes into scenario 2.
+		/// to 2 here, so every handler that runs afterwards writes into project 3.
 		/// </summary>
 		void calcul_2()
 		{
@@ -717,22 +713,22 @@ namespace BBCLIC
 			if (saisie_projet[itype].Cref < saisie_projet[itype].Cproj)
 			{
 				statut_RT = "Non réglementaire RT2005";
-				label87.ForeColor = System.Drawing.Color.Red;
+				label87.ForeColor = Color.Red;
 			}
 			else
 			{
 				statut_RT = "Réglementaire RT2005";
-				label87.ForeColor = System.Drawing.Color.Lime;
+				label87.ForeColor = Color.Lime;
 			}
 			if (saisie_projet[itype].BBC < saisie_projet[itype].Cproj)
 			{
 				statut_BBC = "Non label BBC2005";
-				label101.ForeColor = System.Drawing.Color.Red;
+				label101.ForeColor = Color.Red;
 			}
 			else
 			{
 				statut_BBC = "Label BBC RT2005";
-				label101.ForeColor = System.Drawing.Color.Lime;
+				label101.ForeColor = Color.Lime;
 			}
 
 
@@ -746,7 +742,7 @@ namespace BBCLIC
 			if ((saisie_projet[itype].T_chauf == 2 || saisie_projet[itype].T_chauf == 4) && saisie_projet[itype].photovolt >= 12)
 				label84.Visible = true;
 			else
-				if ((saisie_projet[itype].T_chauf == 1 || saisie_projet[itype].T_chauf == 3) && saisie_projet[itype].photovolt >= (double)35)
+				if ((saisie_projet[itype].T_chauf == 1 || saisie_projet[itype].T_chauf == 3) && saisie_projet[itype].photovolt >= 35)
 					label84.Visible = true;
 				else
 					label84.Visible = false;

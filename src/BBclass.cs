@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace BBCLIC {
 	// Déclaration des classes utilisées pour l'enregistrement des bases de données calculs (dont la plus importante le classeur)

@@ -127,7 +127,7 @@ namespace BBCLIC
         }
         public void inertie()
         {
-            Inertie = checked(ME.Inertie + PB.Inertie + PH.Inertie);
+            Inertie = ME.Inertie + PB.Inertie + PH.Inertie;
         }
         public void Calcul_Psi ()
         {
