@@ -28,7 +28,7 @@ namespace BBCLIC
                 {
                     this.resistancederoulant_2.Visible = false;
                     this.label96.Visible = false;
-                    this.saisie_projet[this.itype].ME.Rparoi = 2.0E-01;
+                    this.saisie_projet[this.itype].ME.Rparoi = 0.2;
                     this.saisie_projet[this.itype].ME.Ep_paroi = this.tableau_ME_sc1[this.systemeME_2.SelectedIndex];
                     this.saisie_projet[this.itype].ME.EPmur();
                 }
@@ -37,7 +37,7 @@ namespace BBCLIC
                     this.resistancederoulant_2.Visible = true;
                     this.label96.Visible = true;
                     // The slider holds tenths, so a value of 25 gives R = 2.5.
-                    this.saisie_projet[this.itype].ME.Rparoi = System.Convert.ToDouble(this.resistancederoulant_2.Value / 10d);
+                    this.saisie_projet[this.itype].ME.Rparoi = this.resistancederoulant_2.Value / 10d;
                     this.saisie_projet[this.itype].ME.Ep_paroi = this.tableau_ME_sc1[this.systemeME_2.SelectedIndex];
                     this.saisie_projet[this.itype].ME.EPmur();
                 }
@@ -46,7 +46,7 @@ namespace BBCLIC
             {
                 this.resistancederoulant_2.Visible = true;
                 this.label96.Visible = true;
-                this.saisie_projet[this.itype].ME.Rparoi = System.Convert.ToDouble(this.resistancederoulant_2.Value / 10d);
+                this.saisie_projet[this.itype].ME.Rparoi = this.resistancederoulant_2.Value / 10d;
                 this.saisie_projet[this.itype].ME.Risolant = 0d;
                 this.saisie_projet[this.itype].ME.Ep_mur = this.tableau_ME_sc2[this.systemeME_2.SelectedIndex];
                 this.saisie_projet[this.itype].ME.U_ME();
@@ -161,7 +161,7 @@ namespace BBCLIC
                 {
                     this.isolantPB_2.Items.Clear();
                     this.isolantPB_2.Items.AddRange(this.isolant_PB1);
-                    this.saisie_projet[this.itype].PB.Rparoi = 1.0E-01;
+                    this.saisie_projet[this.itype].PB.Rparoi = 0.1;
                     this.chapePB_2.Visible = false;
                     this.saisie_projet[this.itype].PB.Rchape = 0d;
                     this.rupteurPB_2.Visible = true;
@@ -177,7 +177,7 @@ namespace BBCLIC
                 {
                     this.isolantPB_2.Items.Clear();
                     this.isolantPB_2.Items.AddRange(this.isolant_PB2);
-                    this.saisie_projet[this.itype].PB.Rparoi = 1.0E-01;
+                    this.saisie_projet[this.itype].PB.Rparoi = 0.1;
                     this.chapePB_2.Visible = false;
                     this.saisie_projet[this.itype].PB.Rchape = 0d;
                     this.rupteurPB_2.Visible = false;
@@ -192,7 +192,7 @@ namespace BBCLIC
                 {
                     this.isolantPB_2.Items.Clear();
                     this.isolantPB_2.Items.AddRange(this.isolant_PB4);
-                    this.saisie_projet[this.itype].PB.Rparoi = 1.0E-01;
+                    this.saisie_projet[this.itype].PB.Rparoi = 0.1;
                     this.chapePB_2.Visible = false;
                     this.saisie_projet[this.itype].PB.Rchape = 0d;
                     this.rupteurPB_2.Visible = false;
@@ -293,28 +293,28 @@ namespace BBCLIC
                     {
                         if (this.isolationME_2.SelectedIndex == 0)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 5.7E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.57;
                         }
                         else if (this.isolationME_2.SelectedIndex == 1)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 7.0E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.7;
                         }
                         else if (this.isolationME_2.SelectedIndex == 2)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 5.7E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.57;
                         }
                     }
                     else if (this.isolationME_2.SelectedIndex == 0)
                     {
-                        this.saisie_projet[this.itype].PB.Psi_PB = 7.0E-02;
+                        this.saisie_projet[this.itype].PB.Psi_PB = 0.07;
                     }
                     else if (this.isolationME_2.SelectedIndex == 1)
                     {
-                        this.saisie_projet[this.itype].PB.Psi_PB = 4.4E-01;
+                        this.saisie_projet[this.itype].PB.Psi_PB = 0.44;
                     }
                     else if (this.isolationME_2.SelectedIndex == 2)
                     {
-                        this.saisie_projet[this.itype].PB.Psi_PB = 1.8E-01;
+                        this.saisie_projet[this.itype].PB.Psi_PB = 0.18;
                     }
                 }
                 else if (this.typePB_2.SelectedIndex == 0)
@@ -323,7 +323,7 @@ namespace BBCLIC
                     {
                         if (this.isolationME_2.SelectedIndex == 0)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 7.0E-02;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.07;
                         }
                         else if (this.isolationME_2.SelectedIndex == 1)
                         {
@@ -331,7 +331,7 @@ namespace BBCLIC
                         }
                         else if (this.isolationME_2.SelectedIndex == 2)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 1.8E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.18;
                         }
                     }
                     else
@@ -355,27 +355,27 @@ namespace BBCLIC
                         }
                         else if (this.isolationME_2.SelectedIndex == 2)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 3.1E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.31;
                         }
                     }
                     else if (this.isolationPB_2.SelectedIndex == 1)
                     {
                         if (this.isolationME_2.SelectedIndex == 0)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 7.0E-02;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.07;
                         }
                         else if (this.isolationME_2.SelectedIndex == 1)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 4.4E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.44;
                         }
                         else if (this.isolationME_2.SelectedIndex == 2)
                         {
-                            this.saisie_projet[this.itype].PB.Psi_PB = 1.8E-01;
+                            this.saisie_projet[this.itype].PB.Psi_PB = 0.18;
                         }
                     }
                     else if (this.isolationME_2.SelectedIndex == 0)
                     {
-                        this.saisie_projet[this.itype].PB.Psi_PB = 1.6E-01;
+                        this.saisie_projet[this.itype].PB.Psi_PB = 0.16;
                     }
                     else if (this.isolationME_2.SelectedIndex == 1)
                     {
@@ -383,7 +383,7 @@ namespace BBCLIC
                     }
                     else if (this.isolationME_2.SelectedIndex == 2)
                     {
-                        this.saisie_projet[this.itype].PB.Psi_PB = 1.4E-01;
+                        this.saisie_projet[this.itype].PB.Psi_PB = 0.14;
                     }
                 }
             }
@@ -408,7 +408,7 @@ namespace BBCLIC
                 // Otherwise its visibility is left as it was.
                 if (this.isolationME_2.SelectedIndex == 0)
                     this.rupteurPH_2.Visible = true;
-                this.saisie_projet[this.itype].PH.Rparoi = 1.0E-01;
+                this.saisie_projet[this.itype].PH.Rparoi = 0.1;
             }
             this.saisie_projet[this.itype].PH.U_t();
         }
@@ -503,12 +503,12 @@ namespace BBCLIC
             }
             else if (this.isolationME_2.SelectedIndex == 0)
             {
-                this.saisie_projet[this.itype].ME.fixation = 1.0E-02;
-                this.saisie_projet[this.itype].ME.fixation_int = 1.0E-02;
+                this.saisie_projet[this.itype].ME.fixation = 0.01;
+                this.saisie_projet[this.itype].ME.fixation_int = 0.01;
             }
             else if (this.isolationME_2.SelectedIndex == 1)
             {
-                this.saisie_projet[this.itype].ME.fixation = 7.0E-02;
+                this.saisie_projet[this.itype].ME.fixation = 0.07;
                 this.saisie_projet[this.itype].ME.fixation_int = 0d;
             }
             else
