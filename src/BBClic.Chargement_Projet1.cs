@@ -6,10 +6,8 @@ namespace BBCLIC
 {
     public partial class BBClic : Form
     {
-        // ------------------- Form Load (ex: BBClic_Load) -------------------
         private void BBClic_Load(object sender, EventArgs e)
         {
-            // Step 1 : itype = 0 (Projet 1)
             itype = 0;
             // ConfigureProject reads itype only through the event handlers its SelectedIndex
             // assignments raise, so itype is set to the project index before each call; otherwise
@@ -17,11 +15,9 @@ namespace BBCLIC
             // saisie_projet.
             ConfigureProject(0);
 
-            // Step 2 : itype = 1 (Projet 2)
             itype = 1;
             ConfigureProject(1);
 
-            // Step 3 : itype = 2 (Projet 3)
             itype = 2;
             ConfigureProject(2);
 
@@ -71,7 +67,7 @@ namespace BBCLIC
                 ujn.Value = 16;
                 // Ujn starts at 1.0, matching the 1 shown in label39.
                 saisie_projet[0].baie.Ujn = 1.0;
-                label39.Text = Convert.ToString(Convert.ToDouble(1));
+                label39.Text = "1";
                 solairethermique.SelectedIndex = 0;
                 this.photovoltaique.Value = 0;
                 ventilation.SelectedIndex = 0;
@@ -103,8 +99,8 @@ namespace BBCLIC
                 rupteurPI_1.SelectedIndex = 0;
                 baies_1.SelectedIndex = 0;
                 ujn.Value = 16;
-                saisie_projet[1].baie.Ujn = Convert.ToDouble(1);
-                label49.Text = Convert.ToString(Convert.ToDouble(1));
+                saisie_projet[1].baie.Ujn = 1.0;
+                label49.Text = "1";
                 solairethermique_1.SelectedIndex = 0;
                 photovoltaique_1.Value = 0;
                 ventilation_1.SelectedIndex = 0;
@@ -138,8 +134,8 @@ namespace BBCLIC
                 rupteurPI_2.SelectedIndex = 0;
                 baies_2.SelectedIndex = 0;
                 ujn.Value = 16;
-                saisie_projet[2].baie.Ujn = Convert.ToDouble(1);
-                label100.Text = Convert.ToString(Convert.ToDouble(1));
+                saisie_projet[2].baie.Ujn = 1.0;
+                label100.Text = "1";
                 solairethermique_2.SelectedIndex = 0;
                 photovoltaique_2.Value = 0;
                 ventilation_2.SelectedIndex = 0;
@@ -629,7 +625,7 @@ namespace BBCLIC
                 isolantME.SelectedIndex = 0;
 
                 // Trackbar value in tenths, so 30 gives Rparoi = 3.0.
-                saisie_projet[itype].ME.Rparoi = Convert.ToDouble((double)resistancederoulant.Value / 10.0);
+                saisie_projet[itype].ME.Rparoi = resistancederoulant.Value / 10.0;
                 saisie_projet[itype].ME.Ep_mur = tableau_ME_sc2[systemeME.SelectedIndex];
             }
         }
@@ -670,7 +666,7 @@ namespace BBCLIC
                 {
                     resistancederoulant.Visible = true;
                     label34.Visible = true;
-                    saisie_projet[itype].ME.Rparoi = Convert.ToDouble((double)resistancederoulant.Value / 10.0);
+                    saisie_projet[itype].ME.Rparoi = resistancederoulant.Value / 10.0;
                     saisie_projet[itype].ME.Ep_paroi = tableau_ME_sc1[systemeME.SelectedIndex];
                     saisie_projet[itype].ME.EPmur();
                 }
@@ -680,7 +676,7 @@ namespace BBCLIC
                 resistancederoulant.Visible = true;
                 saisie_projet[itype].ME.Risolant = 0;
                 label34.Visible = true;
-                saisie_projet[itype].ME.Rparoi = Convert.ToDouble((double)resistancederoulant.Value / 10.0);
+                saisie_projet[itype].ME.Rparoi = resistancederoulant.Value / 10.0;
                 saisie_projet[itype].ME.Ep_mur = tableau_ME_sc2[systemeME.SelectedIndex];
             }
 
@@ -690,19 +686,19 @@ namespace BBCLIC
 
         #endregion systemeME
 
-        #region resistancedeoulant
+        #region resistancederoulant
 
         private void resistancederoulant_Scroll(object sender, ScrollEventArgs e)
         {
             // Scrolling refreshes the result straight away, but calcul only reads project 1's
             // controls.
-            saisie_projet[itype].ME.Rparoi = Convert.ToDouble((double)resistancederoulant.Value) / 10.0;
+            saisie_projet[itype].ME.Rparoi = resistancederoulant.Value / 10.0;
             label34.Text = "R =" + Convert.ToString(saisie_projet[itype].ME.Rparoi);
             saisie_projet[itype].ME.U_ME();
             calcul();
         }
 
-        #endregion resistancedeoulant
+        #endregion resistancederoulant
 
         #region isolantME
 
